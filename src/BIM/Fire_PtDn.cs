@@ -1,0 +1,74 @@
+namespace WelviVio.BIM
+{
+    /// <summary> 根据点连线打洞 </summary>
+    public class Fire_PtDn
+    {
+        #region -- 消洒主管id
+        /// <summary>
+        /// Plain field with no validation; the Id property reads and writes it unchanged, so any
+        /// int, including zero or negative, is kept.
+        /// </summary>
+        private int mf;
+        /// <summary> 消洒主管id </summary>
+        public int Id
+        {
+            get { return mf; }
+            set { mf = value; }
+        }
+
+        #endregion
+        #region -- 危险等级id
+        private int _id;
+        /// <summary> 危险等级id </summary>
+        public int DangerId
+        {
+            get { return _id; }
+            set { _id = value; }
+        }
+
+        #endregion
+        #region -- 喷洒直径
+        /// <summary>
+        /// No unit or range is checked here.
+        /// </summary>
+        private int _diameter;
+        /// <summary> 喷洒直径 </summary>
+        public int Diameter
+        {
+            get { return _diameter; }
+            set { _diameter = value; }
+        }
+
+        #endregion
+        #region -- 喷头数量
+        private int _sprinklerNum;
+        /// <summary> 喷头数量 </summary>
+        public int SprinklerNum
+        {
+            get { return _sprinklerNum; }
+            set { _sprinklerNum = value; }
+        }
+
+        #endregion
+
+        #region -- 管件开洞选项
+
+        /// <summary>
+        /// Defaults to null until AddInfo is set, so callers must check it before reading the
+        /// fitting opening options.
+        /// </summary>
+        AddSprinklerDiameter _midleInfo;
+
+        public AddSprinklerDiameter AddInfo
+        {
+            get { return _midleInfo; }
+            set { _midleInfo = value; }
+        }
+
+        #endregion
+
+
+
+
+    }
+}

@@ -1,0 +1,9 @@
+namespace WelviVio.Revit.Models.MepModel
+{
+    /// <summary>
+    /// 风管类
+    /// </summary>
+    public class HYTube
+    {
+    }
+}

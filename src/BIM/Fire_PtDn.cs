@@ -54,8 +54,8 @@ namespace WelviVio.BIM
         #region -- 管件开洞选项
 
         /// <summary>
-        /// Defaults to null until AddInfo is set, so callers must check it before reading the
-        /// fitting opening options.
+        /// A plain enum field: until AddInfo is set it reads YES (0), as AddSprinklerDiameter
+        /// says, never null.
         /// </summary>
         AddSprinklerDiameter _midleInfo;
 

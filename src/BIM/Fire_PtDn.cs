@@ -8,22 +8,22 @@ namespace WelviVio.BIM
         /// Plain field with no validation; the Id property reads and writes it unchanged, so any
         /// int, including zero or negative, is kept.
         /// </summary>
-        private int mf;
+        private int _id;
         /// <summary> 消洒主管id </summary>
         public int Id
         {
-            get { return mf; }
-            set { mf = value; }
+            get { return _id; }
+            set { _id = value; }
         }
 
         #endregion
         #region -- 危险等级id
-        private int _id;
+        private int _dangerId;
         /// <summary> 危险等级id </summary>
         public int DangerId
         {
-            get { return _id; }
-            set { _id = value; }
+            get { return _dangerId; }
+            set { _dangerId = value; }
         }
 
         #endregion
@@ -57,12 +57,12 @@ namespace WelviVio.BIM
         /// A plain enum field: until AddInfo is set it reads YES (0), as AddSprinklerDiameter
         /// says, never null.
         /// </summary>
-        AddSprinklerDiameter _midleInfo;
+        AddSprinklerDiameter _addInfo;
 
         public AddSprinklerDiameter AddInfo
         {
-            get { return _midleInfo; }
-            set { _midleInfo = value; }
+            get { return _addInfo; }
+            set { _addInfo = value; }
         }
 
         #endregion

@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using System.Runtime.CompilerServices;
 using HYControlsPro;
 using HYRevitAPIPro.Core;
 
@@ -12,43 +11,36 @@ namespace WelviVio.MEP
     /// </summary>
     public class HYBranchResistanceComparer : IComparer<HYBranch>
     {
-        [MethodImpl(MethodImplOptions.NoInlining)]
         public int Compare(HYBranch b1, HYBranch b2)
         {
-            bool flag = b1 == null;
-            checked
+            int result;
+            if (b1 == null)
             {
-                int result;
-                if (flag)
+                if (b2 == null)
                 {
-                    bool flag2 = b2 == null;
-                    if (flag2)
-                    {
-                        // Two nulls are equal.
-                        result = 0;
-                    }
-                    else
-                    {
-                        // A null b1 goes after any real branch.
-                        result = 1;
-                    }
+                    // Two nulls are equal.
+                    result = 0;
                 }
                 else
                 {
-                    bool flag3 = b2 != null;
-                    if (flag3)
-                    {
-                        // Operands are swapped (b2 against b1), so higher resistance sorts first.
-                        result = b2.Resistance.CompareTo(b1.Resistance);
-                    }
-                    else
-                    {
-                        // A non-null b1 goes before a null b2.
-                        result = -1;
-                    }
+                    // A null b1 goes after any real branch.
+                    result = 1;
                 }
-                return result;
             }
+            else
+            {
+                if (b2 != null)
+                {
+                    // Operands are swapped (b2 against b1), so higher resistance sorts first.
+                    result = b2.Resistance.CompareTo(b1.Resistance);
+                }
+                else
+                {
+                    // A non-null b1 goes before a null b2.
+                    result = -1;
+                }
+            }
+            return result;
         }
     }
 }
